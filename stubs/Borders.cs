@@ -1,0 +1,10 @@
+// Stand-in for the Excel host (see README): there is no COM here and no Excel interop package.
+namespace Microsoft.Office.Interop.Excel
+{
+    public class Borders
+    {
+        public object Weight { get; set; }
+
+        public object LineStyle { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Excel host (see README): there is no COM here and no Excel interop package.
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlPageOrientation
+    {
+        xlLandscape
+    }
+}
