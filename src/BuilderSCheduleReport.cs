@@ -214,11 +214,11 @@ namespace Allafen.Reports
                         {
                             Console.WriteLine(dat.start_time + ":" + dat.end_time + ":" + secondphase);
                             //now loop all the schedcules
-                            int startTime = 0;
+                            int startTime = 1;
                             // These defaults hold when a time is not on a half hour between 6:00
-                            // and 18:00. A start then stays at 0 and the block begins in column 1,
-                            // the date column. An end stays at 25 and the block runs to the 18:00
-                            // column.
+                            // and 18:00. A start then stays at 1 and the block begins in the 6:00
+                            // column. An end stays at 25 and the block runs to the 17:30 column,
+                            // the last half hour before 18:00.
                             int endTime = 25;
                             // The stored text is parsed with the current culture, so its layout
                             // must be one that culture can read.
@@ -394,10 +394,10 @@ namespace Allafen.Reports
                             // top-left value of a merged range.
                             oSheet.Cells[row, startTime + 1] = dat.name;
 
-                            // The block covers both end slots inclusively. A 9:00 to 10:00 job
-                            // maps to slots 7 and 9, so it fills columns 8 to 10, under the 9:00,
-                            // 9:30 and 10:00 headings.
-                            Excel.Range r = oSheet.get_Range(oSheet.Cells[row, startTime + 1], oSheet.Cells[row, endTime + 1]);
+                            // The block runs from the start slot's column to the column of the
+                            // last half hour before the end. A 9:00 to 10:00 job maps to slots 7
+                            // and 9, so it fills columns 8 and 9, under the 9:00 and 9:30 headings.
+                            Excel.Range r = oSheet.get_Range(oSheet.Cells[row, startTime + 1], oSheet.Cells[row, endTime]);
                             r.Interior.Color = System.Drawing.Color.LightBlue;
                             r.BorderAround(Excel.XlLineStyle.xlContinuous, Excel.XlBorderWeight.xlThin, XlColorIndex.xlColorIndexAutomatic, 1);
                             r.MergeCells = true;

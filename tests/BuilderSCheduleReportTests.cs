@@ -56,10 +56,22 @@ namespace Allafen.Tests
             Assert.Equal(new[] { "Alice", "Bob", "Sheet1" }, output.Where(line => line.StartsWith("Sheet ")).Select(line => line.Substring(6)).OrderBy(name => name));
             List<string> alice = Sheet(output, "Alice"), bob = Sheet(output, "Bob");
             Assert.Contains("  row 7: 1=" + Day(2) + "; 8=Job A", alice);
-            Assert.Contains("  merged R7C8:R7C10", alice);
+            Assert.Contains("  merged R7C8:R7C9", alice);
             Assert.Contains("  row 8: 1=" + Day(3) + "; 17=Job B", bob);
-            Assert.Contains("  merged R8C17:R8C20", bob);
+            Assert.Contains("  merged R8C17:R8C19", bob);
             Assert.DoesNotContain(output, line => line.Contains("Gone"));
+        }
+
+        [Fact]
+        public void BackToBackBookingsGetColumnsOfTheirOwnAndAnEarlyStartKeepsTheDate()
+        {
+            string[] output = Report(new DateTime(2026, 3, 9), new DateTime(2026, 3, 10));
+
+            List<string> alice = Sheet(output, "Alice"), bob = Sheet(output, "Bob");
+            Assert.Contains("  row 7: 1=" + Day(9) + "; 8=First; 10=Second", bob);
+            Assert.Equal(new[] { "  merged R7C8:R7C9", "  merged R7C10:R7C11" }, bob.Where(line => line.StartsWith("  merged R7")));
+            Assert.Contains("  row 8: 1=" + Day(10) + "; 2=Early", alice);
+            Assert.Equal(new[] { "  merged R8C2:R8C3" }, alice.Where(line => line.StartsWith("  merged R8")));
         }
 
         [Fact]
