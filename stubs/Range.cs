@@ -26,7 +26,11 @@ namespace Microsoft.Office.Interop.Excel
                 int r = Row1 + Convert.ToInt32(row) - 1, c = Column1 + Convert.ToInt32(column) - 1;
                 return new Range(sheet, r, c, r, c);
             }
-            set { sheet.Values[Tuple.Create(Row1 + Convert.ToInt32(row) - 1, Column1 + Convert.ToInt32(column) - 1)] = value; }
+            set
+            {
+                Range cell = (Range)this[row, column];
+                sheet.Values[Tuple.Create(cell.Row1, cell.Column1)] = value;
+            }
         }
 
         public Range Cells
