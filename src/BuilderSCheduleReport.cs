@@ -187,6 +187,7 @@ namespace Allafen.Reports
                             Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, 5, 5, 180, 60);
 
                         }
+                        image1.Dispose();
                     }
                     catch
                     {
@@ -195,11 +196,11 @@ namespace Allafen.Reports
 
                     row = printHeadings(oSheet, 1);
 
-                    TimeSpan ts = dtpTo.Value - dtpFrom.Value;
+                    TimeSpan ts = dtpTo.Value.Date - dtpFrom.Value.Date;
                     DateTime days = dtpFrom.Value;
-                    // There is one row per day no matter how many jobs it has. Jobs on the same
-                    // day share that row.
-                    for (int i = 0; i < ts.Days + 2; i++)
+                    // There is one row per day from the From date to the To date, no matter how
+                    // many jobs it has. Jobs on the same day share that row.
+                    for (int i = 0; i < ts.Days + 1; i++)
                     {
                         // DayOfWeek.ToString always gives the English enum name. The "/" in
                         // "MM/dd" is replaced by the current culture's date separator.
@@ -397,7 +398,8 @@ namespace Allafen.Reports
                             // The block runs from the start slot's column to the column of the
                             // last half hour before the end. A 9:00 to 10:00 job maps to slots 7
                             // and 9, so it fills columns 8 and 9, under the 9:00 and 9:30 headings.
-                            Excel.Range r = oSheet.get_Range(oSheet.Cells[row, startTime + 1], oSheet.Cells[row, endTime]);
+                            // A job that ends at 6:00 keeps to the 6:00 column, clear of the date.
+                            Excel.Range r = oSheet.get_Range(oSheet.Cells[row, startTime + 1], oSheet.Cells[row, Math.Max(endTime, 2)]);
                             r.Interior.Color = System.Drawing.Color.LightBlue;
                             r.BorderAround(Excel.XlLineStyle.xlContinuous, Excel.XlBorderWeight.xlThin, XlColorIndex.xlColorIndexAutomatic, 1);
                             r.MergeCells = true;

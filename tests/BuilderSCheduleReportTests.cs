@@ -51,7 +51,8 @@ namespace Allafen.Tests
         [Fact]
         public void ReportPrintsEachBuildersBookingsOnTheirDays()
         {
-            string[] output = Report(new DateTime(2026, 3, 2), new DateTime(2026, 3, 3));
+            // The pickers keep the time of day they were made at, and To is made first.
+            string[] output = Report(new DateTime(2026, 3, 2, 12, 0, 0), new DateTime(2026, 3, 3, 8, 0, 0));
 
             Assert.Equal(new[] { "Alice", "Bob", "Sheet1" }, output.Where(line => line.StartsWith("Sheet ")).Select(line => line.Substring(6)).OrderBy(name => name));
             List<string> alice = Sheet(output, "Alice"), bob = Sheet(output, "Bob");
@@ -60,10 +61,11 @@ namespace Allafen.Tests
             Assert.Contains("  row 8: 1=" + Day(3) + "; 17=Job B", bob);
             Assert.Contains("  merged R8C17:R8C19", bob);
             Assert.DoesNotContain(output, line => line.Contains("Gone"));
+            Assert.DoesNotContain(output, line => line.Contains(Day(4)));
         }
 
         [Fact]
-        public void BackToBackBookingsGetColumnsOfTheirOwnAndAnEarlyStartKeepsTheDate()
+        public void BackToBackBookingsGetColumnsOfTheirOwnAndAnEarlyJobKeepsTheDate()
         {
             string[] output = Report(new DateTime(2026, 3, 9), new DateTime(2026, 3, 10));
 
@@ -72,6 +74,8 @@ namespace Allafen.Tests
             Assert.Equal(new[] { "  merged R7C8:R7C9", "  merged R7C10:R7C11" }, bob.Where(line => line.StartsWith("  merged R7")));
             Assert.Contains("  row 8: 1=" + Day(10) + "; 2=Early", alice);
             Assert.Equal(new[] { "  merged R8C2:R8C3" }, alice.Where(line => line.StartsWith("  merged R8")));
+            Assert.Contains("  row 8: 1=" + Day(10) + "; 2=Dawn", bob);
+            Assert.Equal(new[] { "  merged R8C2:R8C2" }, bob.Where(line => line.StartsWith("  merged R8")));
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace Allafen.Tests
             new object[] { 2, "First", "2026-03-09 09:00", "2026-03-09 10:00", "no" },
             new object[] { 2, "Second", "2026-03-09 10:00", "2026-03-09 11:00", "no" },
             new object[] { 1, "Early", "2026-03-10 05:00", "2026-03-10 07:00", "no" },
+            new object[] { 2, "Dawn", "2026-03-10 05:00", "2026-03-10 06:00", "no" },
         };
 
         internal static void Seed()
