@@ -197,23 +197,23 @@ namespace Allafen.Reports
                     row = printHeadings(oSheet, 1);
 
                     TimeSpan ts = dtpTo.Value.Date - dtpFrom.Value.Date;
-                    DateTime days = dtpFrom.Value;
+                    DateTime day = dtpFrom.Value;
                     // There is one row per day from the From date to the To date, no matter how
                     // many jobs it has. Jobs on the same day share that row.
                     for (int i = 0; i < ts.Days + 1; i++)
                     {
                         // DayOfWeek.ToString always gives the English enum name. The "/" in
                         // "MM/dd" is replaced by the current culture's date separator.
-                        string firstphase = days.ToString("MM/dd") + " " + days.DayOfWeek.ToString();
-                        oSheet.Cells[row, 1] = firstphase;
+                        string dayLabel = day.ToString("MM/dd") + " " + day.DayOfWeek.ToString();
+                        oSheet.Cells[row, 1] = dayLabel;
                         // One query runs per builder per day. Only jobs whose start_time text
                         // begins with that day's yyyy-MM-dd appear, so a job starting the day
                         // before does not show here even if it runs into this day.
-                        string secondphase = "WHERE builder_id = " + employee.employee.id.ToString() + " AND deleted = 'no' AND start_time like '" + days.ToString("yyyy-MM-dd") + "%' AND deleted = 'no'";
-                        List<Builder_Schedule> bscheds = AllafenCache.getCache().connect.retrieveAll(new Builder_Schedule(), secondphase);
-                        foreach (var dat in bscheds)
+                        string whereClause = "WHERE builder_id = " + employee.employee.id.ToString() + " AND deleted = 'no' AND start_time like '" + day.ToString("yyyy-MM-dd") + "%' AND deleted = 'no'";
+                        List<Builder_Schedule> schedules = AllafenCache.getCache().connect.retrieveAll(new Builder_Schedule(), whereClause);
+                        foreach (var schedule in schedules)
                         {
-                            Console.WriteLine(dat.start_time + ":" + dat.end_time + ":" + secondphase);
+                            Console.WriteLine(schedule.start_time + ":" + schedule.end_time + ":" + whereClause);
                             //now loop all the schedcules
                             int startTime = 1;
                             // These defaults hold when a time is not on a half hour between 6:00
@@ -223,16 +223,16 @@ namespace Allafen.Reports
                             int endTime = 25;
                             // The stored text is parsed with the current culture, so its layout
                             // must be one that culture can read.
-                            DateTime start = Convert.ToDateTime(dat.start_time);
-                            DateTime end = Convert.ToDateTime(dat.end_time);
+                            DateTime start = Convert.ToDateTime(schedule.start_time);
+                            DateTime end = Convert.ToDateTime(schedule.end_time);
                             //start time
-                            string testTime = (start.Hour).ToString() + ":" + (start.Minute).ToString();
-                            string endDatime = (end.Hour).ToString() + ":" + (end.Minute).ToString();
+                            string startText = start.Hour.ToString() + ":" + start.Minute.ToString();
+                            string endText = end.Hour.ToString() + ":" + end.Minute.ToString();
                             // Start and end are turned into grid slots by matching "H:m" text with
                             // no zero padding, the same format the headings use. So 9:30 is
                             // "9:30", 9:00 is "9:0", and slot n sits under the heading in column n
                             // + 1.
-                            switch (testTime)
+                            switch (startText)
                             {
                                 case "6:0":
                                     startTime = 1;
@@ -311,7 +311,7 @@ namespace Allafen.Reports
                                     break;
                             }
                             //end time
-                            switch (endDatime)
+                            switch (endText)
                             {
                                 case "6:0":
                                     endTime = 1;
@@ -393,7 +393,7 @@ namespace Allafen.Reports
 
                             // The name is written before the merge because Excel keeps only the
                             // top-left value of a merged range.
-                            oSheet.Cells[row, startTime + 1] = dat.name;
+                            oSheet.Cells[row, startTime + 1] = schedule.name;
 
                             // The block runs from the start slot's column to the column of the
                             // last half hour before the end. A 9:00 to 10:00 job maps to slots 7
@@ -405,7 +405,7 @@ namespace Allafen.Reports
                             r.MergeCells = true;
                         }
                         // The day and the row advance together, keeping each date on its own row.
-                        days = days.AddDays(1);
+                        day = day.AddDays(1);
                         row++;
                     }
 
