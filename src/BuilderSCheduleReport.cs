@@ -155,7 +155,7 @@ namespace Allafen.Reports
         private int printBody(Excel._Worksheet oSheet, int row, Microsoft.Office.Interop.Excel.Application oXL, Microsoft.Office.Interop.Excel._Workbook oWB)
         {
             row++;
-            Excel.Sheets objSheets = oWB.Sheets as Excel.Sheets;
+            Excel.Sheets objSheets = oWB.Sheets;
             foreach (EmployeeWrapper employee in AllafenCache.getCache().AllafenWrapper.Employees.Values)
             {
                 // Row is reset for each employee. Only the last builder sheet's final row is
