@@ -423,7 +423,7 @@ namespace Allafen.Reports
             return row;
         }
 
-        private int printheadings(Excel._Worksheet oSheet, int row, int employee)
+        private int printEmployeeHeadings(Excel._Worksheet oSheet, int row, int employee)
         {
             int id = 1;
             string empName = "";
